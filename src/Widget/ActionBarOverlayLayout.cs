@@ -69,6 +69,58 @@ namespace Android.Support.V7.Internal.Widget {
 		static IntPtr id_ctor_Landroid_content_Context_;
 		static IntPtr id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_;
 
+		[Register (".ctor", "(Landroid/content/Context;)V", "")]
+		public unsafe ActionBarOverlayLayout (global::Android.Content.Context context)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				if (GetType () != typeof (ActionBarOverlayLayout)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", new JValue (context)),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", new JValue (context));
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, new JValue (context)),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, new JValue (context));
+			} finally {
+			}
+		}
+
+		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;)V", "")]
+		public unsafe ActionBarOverlayLayout (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				if (GetType () != typeof (ActionBarOverlayLayout)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Landroid/util/AttributeSet;)V", new JValue (context), new JValue (attrs)),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Landroid/util/AttributeSet;)V", new JValue (context), new JValue (attrs));
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, new JValue (context), new JValue (attrs)),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, new JValue (context), new JValue (attrs));
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Kept in a static field so the delegate handed to Java is built once and stays referenced
 		/// for as long as Java may call it.
@@ -139,6 +191,19 @@ namespace Android.Support.V7.Internal.Widget {
 						return JNIEnv.CallIntMethod (Handle, id_getActionBarHideOffset);
 					else
 						return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getActionBarHideOffset", "()I"));
+				} finally {
+				}
+			}
+			[Register ("setActionBarHideOffset", "(I)V", "GetSetActionBarHideOffset_IHandler")]
+			set {
+				if (id_setActionBarHideOffset_I == IntPtr.Zero)
+					id_setActionBarHideOffset_I = JNIEnv.GetMethodID (class_ref, "setActionBarHideOffset", "(I)V");
+				try {
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setActionBarHideOffset_I, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setActionBarHideOffset", "(I)V"), new JValue (value));
 				} finally {
 				}
 			}
@@ -297,6 +362,19 @@ namespace Android.Support.V7.Internal.Widget {
 						return JNIEnv.CallBooleanMethod (Handle, id_isHideOnContentScrollEnabled);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isHideOnContentScrollEnabled", "()Z"));
+				} finally {
+				}
+			}
+			[Register ("setHideOnContentScrollEnabled", "(Z)V", "GetSetHideOnContentScrollEnabled_ZHandler")]
+			set {
+				if (id_setHideOnContentScrollEnabled_Z == IntPtr.Zero)
+					id_setHideOnContentScrollEnabled_Z = JNIEnv.GetMethodID (class_ref, "setHideOnContentScrollEnabled", "(Z)V");
+				try {
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setHideOnContentScrollEnabled_Z, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setHideOnContentScrollEnabled", "(Z)V"), new JValue (value));
 				} finally {
 				}
 			}
@@ -678,6 +756,20 @@ namespace Android.Support.V7.Internal.Widget {
 		}
 
 		static IntPtr id_initFeature_I;
+		[Register ("initFeature", "(I)V", "GetInitFeature_IHandler")]
+		public virtual unsafe void InitFeature (int windowFeature)
+		{
+			if (id_initFeature_I == IntPtr.Zero)
+				id_initFeature_I = JNIEnv.GetMethodID (class_ref, "initFeature", "(I)V");
+			try {
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_initFeature_I, new JValue (windowFeature));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "initFeature", "(I)V"), new JValue (windowFeature));
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Delegate for onLayout with the (ZIIII)V shape: one boolean and four ints.
@@ -701,6 +793,20 @@ namespace Android.Support.V7.Internal.Widget {
 		}
 
 		static IntPtr id_onLayout_ZIIII;
+		[Register ("onLayout", "(ZIIII)V", "GetOnLayout_ZIIIIHandler")]
+		protected override unsafe void OnLayout (bool changed, int left, int top, int right, int bottom)
+		{
+			if (id_onLayout_ZIIII == IntPtr.Zero)
+				id_onLayout_ZIIII = JNIEnv.GetMethodID (class_ref, "onLayout", "(ZIIII)V");
+			try {
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onLayout_ZIIII, new JValue (changed), new JValue (left), new JValue (top), new JValue (right), new JValue (bottom));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onLayout", "(ZIIII)V"), new JValue (changed), new JValue (left), new JValue (top), new JValue (right), new JValue (bottom));
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Delegate for onNestedFling; the Func has a bool result for the handled flag that goes
@@ -730,6 +836,20 @@ namespace Android.Support.V7.Internal.Widget {
 		}
 
 		static IntPtr id_onNestedFling_Landroid_view_View_FFZ;
+		[Register ("onNestedFling", "(Landroid/view/View;FFZ)Z", "GetOnNestedFling_Landroid_view_View_FFZHandler")]
+		public virtual unsafe bool OnNestedFling (global::Android.Views.View target, float velocityX, float velocityY, bool consumed)
+		{
+			if (id_onNestedFling_Landroid_view_View_FFZ == IntPtr.Zero)
+				id_onNestedFling_Landroid_view_View_FFZ = JNIEnv.GetMethodID (class_ref, "onNestedFling", "(Landroid/view/View;FFZ)Z");
+			try {
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_onNestedFling_Landroid_view_View_FFZ, new JValue (target), new JValue (velocityX), new JValue (velocityY), new JValue (consumed));
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onNestedFling", "(Landroid/view/View;FFZ)Z"), new JValue (target), new JValue (velocityX), new JValue (velocityY), new JValue (consumed));
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Delegate for onNestedPreFling, which lacks the consumed flag that onNestedFling has.
@@ -755,6 +875,20 @@ namespace Android.Support.V7.Internal.Widget {
 		}
 
 		static IntPtr id_onNestedPreFling_Landroid_view_View_FF;
+		[Register ("onNestedPreFling", "(Landroid/view/View;FF)Z", "GetOnNestedPreFling_Landroid_view_View_FFHandler")]
+		public virtual unsafe bool OnNestedPreFling (global::Android.Views.View target, float velocityX, float velocityY)
+		{
+			if (id_onNestedPreFling_Landroid_view_View_FF == IntPtr.Zero)
+				id_onNestedPreFling_Landroid_view_View_FF = JNIEnv.GetMethodID (class_ref, "onNestedPreFling", "(Landroid/view/View;FF)Z");
+			try {
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_onNestedPreFling_Landroid_view_View_FF, new JValue (target), new JValue (velocityX), new JValue (velocityY));
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onNestedPreFling", "(Landroid/view/View;FF)Z"), new JValue (target), new JValue (velocityX), new JValue (velocityY));
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Delegate for onNestedPreScroll, whose last parameter is a Java int array that crosses as
@@ -790,6 +924,25 @@ namespace Android.Support.V7.Internal.Widget {
 		}
 
 		static IntPtr id_onNestedPreScroll_Landroid_view_View_IIarrayI;
+		[Register ("onNestedPreScroll", "(Landroid/view/View;II[I)V", "GetOnNestedPreScroll_Landroid_view_View_IIarrayIHandler")]
+		public virtual unsafe void OnNestedPreScroll (global::Android.Views.View target, int dx, int dy, int[] consumed)
+		{
+			if (id_onNestedPreScroll_Landroid_view_View_IIarrayI == IntPtr.Zero)
+				id_onNestedPreScroll_Landroid_view_View_IIarrayI = JNIEnv.GetMethodID (class_ref, "onNestedPreScroll", "(Landroid/view/View;II[I)V");
+			IntPtr native_consumed = JNIEnv.NewArray (consumed);
+			try {
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onNestedPreScroll_Landroid_view_View_IIarrayI, new JValue (target), new JValue (dx), new JValue (dy), new JValue (native_consumed));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onNestedPreScroll", "(Landroid/view/View;II[I)V"), new JValue (target), new JValue (dx), new JValue (dy), new JValue (native_consumed));
+			} finally {
+				if (consumed != null) {
+					JNIEnv.CopyArray (native_consumed, consumed);
+					JNIEnv.DeleteLocalRef (native_consumed);
+				}
+			}
+		}
 
 		/// <summary>
 		/// Delegate for onNestedScroll with four int arguments after the target view.
@@ -815,6 +968,20 @@ namespace Android.Support.V7.Internal.Widget {
 		}
 
 		static IntPtr id_onNestedScroll_Landroid_view_View_IIII;
+		[Register ("onNestedScroll", "(Landroid/view/View;IIII)V", "GetOnNestedScroll_Landroid_view_View_IIIIHandler")]
+		public virtual unsafe void OnNestedScroll (global::Android.Views.View target, int dxConsumed, int dyConsumed, int dxUnconsumed, int dyUnconsumed)
+		{
+			if (id_onNestedScroll_Landroid_view_View_IIII == IntPtr.Zero)
+				id_onNestedScroll_Landroid_view_View_IIII = JNIEnv.GetMethodID (class_ref, "onNestedScroll", "(Landroid/view/View;IIII)V");
+			try {
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onNestedScroll_Landroid_view_View_IIII, new JValue (target), new JValue (dxConsumed), new JValue (dyConsumed), new JValue (dxUnconsumed), new JValue (dyUnconsumed));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onNestedScroll", "(Landroid/view/View;IIII)V"), new JValue (target), new JValue (dxConsumed), new JValue (dyConsumed), new JValue (dxUnconsumed), new JValue (dyUnconsumed));
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Delegate for onNestedScrollAccepted, taking two views and an axes int.
@@ -840,6 +1007,20 @@ namespace Android.Support.V7.Internal.Widget {
 		}
 
 		static IntPtr id_onNestedScrollAccepted_Landroid_view_View_Landroid_view_View_I;
+		[Register ("onNestedScrollAccepted", "(Landroid/view/View;Landroid/view/View;I)V", "GetOnNestedScrollAccepted_Landroid_view_View_Landroid_view_View_IHandler")]
+		public virtual unsafe void OnNestedScrollAccepted (global::Android.Views.View child, global::Android.Views.View target, int axes)
+		{
+			if (id_onNestedScrollAccepted_Landroid_view_View_Landroid_view_View_I == IntPtr.Zero)
+				id_onNestedScrollAccepted_Landroid_view_View_Landroid_view_View_I = JNIEnv.GetMethodID (class_ref, "onNestedScrollAccepted", "(Landroid/view/View;Landroid/view/View;I)V");
+			try {
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onNestedScrollAccepted_Landroid_view_View_Landroid_view_View_I, new JValue (child), new JValue (target), new JValue (axes));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onNestedScrollAccepted", "(Landroid/view/View;Landroid/view/View;I)V"), new JValue (child), new JValue (target), new JValue (axes));
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Delegate for onStartNestedScroll.
@@ -868,6 +1049,20 @@ namespace Android.Support.V7.Internal.Widget {
 		}
 
 		static IntPtr id_onStartNestedScroll_Landroid_view_View_Landroid_view_View_I;
+		[Register ("onStartNestedScroll", "(Landroid/view/View;Landroid/view/View;I)Z", "GetOnStartNestedScroll_Landroid_view_View_Landroid_view_View_IHandler")]
+		public virtual unsafe bool OnStartNestedScroll (global::Android.Views.View child, global::Android.Views.View target, int axes)
+		{
+			if (id_onStartNestedScroll_Landroid_view_View_Landroid_view_View_I == IntPtr.Zero)
+				id_onStartNestedScroll_Landroid_view_View_Landroid_view_View_I = JNIEnv.GetMethodID (class_ref, "onStartNestedScroll", "(Landroid/view/View;Landroid/view/View;I)Z");
+			try {
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_onStartNestedScroll_Landroid_view_View_Landroid_view_View_I, new JValue (child), new JValue (target), new JValue (axes));
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onStartNestedScroll", "(Landroid/view/View;Landroid/view/View;I)Z"), new JValue (child), new JValue (target), new JValue (axes));
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Delegate for onStopNestedScroll, which closes a sequence opened by onStartNestedScroll.
@@ -891,6 +1086,20 @@ namespace Android.Support.V7.Internal.Widget {
 		}
 
 		static IntPtr id_onStopNestedScroll_Landroid_view_View_;
+		[Register ("onStopNestedScroll", "(Landroid/view/View;)V", "GetOnStopNestedScroll_Landroid_view_View_Handler")]
+		public virtual unsafe void OnStopNestedScroll (global::Android.Views.View target)
+		{
+			if (id_onStopNestedScroll_Landroid_view_View_ == IntPtr.Zero)
+				id_onStopNestedScroll_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "onStopNestedScroll", "(Landroid/view/View;)V");
+			try {
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onStopNestedScroll_Landroid_view_View_, new JValue (target));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onStopNestedScroll", "(Landroid/view/View;)V"), new JValue (target));
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Delegate for onWindowSystemUiVisibilityChanged.
@@ -913,6 +1122,20 @@ namespace Android.Support.V7.Internal.Widget {
 		}
 
 		static IntPtr id_onWindowSystemUiVisibilityChanged_I;
+		[Register ("onWindowSystemUiVisibilityChanged", "(I)V", "GetOnWindowSystemUiVisibilityChanged_IHandler")]
+		public virtual unsafe void OnWindowSystemUiVisibilityChanged (int visible)
+		{
+			if (id_onWindowSystemUiVisibilityChanged_I == IntPtr.Zero)
+				id_onWindowSystemUiVisibilityChanged_I = JNIEnv.GetMethodID (class_ref, "onWindowSystemUiVisibilityChanged", "(I)V");
+			try {
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onWindowSystemUiVisibilityChanged_I, new JValue (visible));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onWindowSystemUiVisibilityChanged", "(I)V"), new JValue (visible));
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Delegate for restoreToolbarHierarchyState.
@@ -935,6 +1158,20 @@ namespace Android.Support.V7.Internal.Widget {
 		}
 
 		static IntPtr id_restoreToolbarHierarchyState_Landroid_util_SparseArray_;
+		[Register ("restoreToolbarHierarchyState", "(Landroid/util/SparseArray;)V", "GetRestoreToolbarHierarchyState_Landroid_util_SparseArray_Handler")]
+		public virtual unsafe void RestoreToolbarHierarchyState (global::Android.Util.SparseArray toolbarStates)
+		{
+			if (id_restoreToolbarHierarchyState_Landroid_util_SparseArray_ == IntPtr.Zero)
+				id_restoreToolbarHierarchyState_Landroid_util_SparseArray_ = JNIEnv.GetMethodID (class_ref, "restoreToolbarHierarchyState", "(Landroid/util/SparseArray;)V");
+			try {
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_restoreToolbarHierarchyState_Landroid_util_SparseArray_, new JValue (toolbarStates));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "restoreToolbarHierarchyState", "(Landroid/util/SparseArray;)V"), new JValue (toolbarStates));
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Delegate for saveToolbarHierarchyState, the counterpart of the restore call above.
@@ -959,6 +1196,20 @@ namespace Android.Support.V7.Internal.Widget {
 		}
 
 		static IntPtr id_saveToolbarHierarchyState_Landroid_util_SparseArray_;
+		[Register ("saveToolbarHierarchyState", "(Landroid/util/SparseArray;)V", "GetSaveToolbarHierarchyState_Landroid_util_SparseArray_Handler")]
+		public virtual unsafe void SaveToolbarHierarchyState (global::Android.Util.SparseArray toolbarStates)
+		{
+			if (id_saveToolbarHierarchyState_Landroid_util_SparseArray_ == IntPtr.Zero)
+				id_saveToolbarHierarchyState_Landroid_util_SparseArray_ = JNIEnv.GetMethodID (class_ref, "saveToolbarHierarchyState", "(Landroid/util/SparseArray;)V");
+			try {
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_saveToolbarHierarchyState_Landroid_util_SparseArray_, new JValue (toolbarStates));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "saveToolbarHierarchyState", "(Landroid/util/SparseArray;)V"), new JValue (toolbarStates));
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Delegate for setActionBarVisibilityCallback.
@@ -986,6 +1237,20 @@ namespace Android.Support.V7.Internal.Widget {
 		}
 
 		static IntPtr id_setActionBarVisibilityCallback_Landroid_support_v7_internal_widget_ActionBarOverlayLayout_ActionBarVisibilityCallback_;
+		[Register ("setActionBarVisibilityCallback", "(Landroid/support/v7/internal/widget/ActionBarOverlayLayout$ActionBarVisibilityCallback;)V", "GetSetActionBarVisibilityCallback_Landroid_support_v7_internal_widget_ActionBarOverlayLayout_ActionBarVisibilityCallback_Handler")]
+		public virtual unsafe void SetActionBarVisibilityCallback (global::Android.Support.V7.Internal.Widget.ActionBarOverlayLayout.IActionBarVisibilityCallback cb)
+		{
+			if (id_setActionBarVisibilityCallback_Landroid_support_v7_internal_widget_ActionBarOverlayLayout_ActionBarVisibilityCallback_ == IntPtr.Zero)
+				id_setActionBarVisibilityCallback_Landroid_support_v7_internal_widget_ActionBarOverlayLayout_ActionBarVisibilityCallback_ = JNIEnv.GetMethodID (class_ref, "setActionBarVisibilityCallback", "(Landroid/support/v7/internal/widget/ActionBarOverlayLayout$ActionBarVisibilityCallback;)V");
+			try {
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setActionBarVisibilityCallback_Landroid_support_v7_internal_widget_ActionBarOverlayLayout_ActionBarVisibilityCallback_, new JValue (cb));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setActionBarVisibilityCallback", "(Landroid/support/v7/internal/widget/ActionBarOverlayLayout$ActionBarVisibilityCallback;)V"), new JValue (cb));
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Delegate for setHasNonEmbeddedTabs.
@@ -1008,6 +1273,20 @@ namespace Android.Support.V7.Internal.Widget {
 		}
 
 		static IntPtr id_setHasNonEmbeddedTabs_Z;
+		[Register ("setHasNonEmbeddedTabs", "(Z)V", "GetSetHasNonEmbeddedTabs_ZHandler")]
+		public virtual unsafe void SetHasNonEmbeddedTabs (bool hasNonEmbeddedTabs)
+		{
+			if (id_setHasNonEmbeddedTabs_Z == IntPtr.Zero)
+				id_setHasNonEmbeddedTabs_Z = JNIEnv.GetMethodID (class_ref, "setHasNonEmbeddedTabs", "(Z)V");
+			try {
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setHasNonEmbeddedTabs_Z, new JValue (hasNonEmbeddedTabs));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setHasNonEmbeddedTabs", "(Z)V"), new JValue (hasNonEmbeddedTabs));
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Delegate for the Drawable overload of setIcon; the int overload below has its own
@@ -1033,6 +1312,20 @@ namespace Android.Support.V7.Internal.Widget {
 		}
 
 		static IntPtr id_setIcon_Landroid_graphics_drawable_Drawable_;
+		[Register ("setIcon", "(Landroid/graphics/drawable/Drawable;)V", "GetSetIcon_Landroid_graphics_drawable_Drawable_Handler")]
+		public virtual unsafe void SetIcon (global::Android.Graphics.Drawables.Drawable dValue)
+		{
+			if (id_setIcon_Landroid_graphics_drawable_Drawable_ == IntPtr.Zero)
+				id_setIcon_Landroid_graphics_drawable_Drawable_ = JNIEnv.GetMethodID (class_ref, "setIcon", "(Landroid/graphics/drawable/Drawable;)V");
+			try {
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setIcon_Landroid_graphics_drawable_Drawable_, new JValue (dValue));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setIcon", "(Landroid/graphics/drawable/Drawable;)V"), new JValue (dValue));
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Delegate for the resource-id overload of setIcon, (I)V.
@@ -1055,6 +1348,20 @@ namespace Android.Support.V7.Internal.Widget {
 		}
 
 		static IntPtr id_setIcon_I;
+		[Register ("setIcon", "(I)V", "GetSetIcon_IHandler")]
+		public virtual unsafe void SetIcon (int resId)
+		{
+			if (id_setIcon_I == IntPtr.Zero)
+				id_setIcon_I = JNIEnv.GetMethodID (class_ref, "setIcon", "(I)V");
+			try {
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setIcon_I, new JValue (resId));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setIcon", "(I)V"), new JValue (resId));
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Delegate for setLogo with a resource id.
@@ -1077,6 +1384,20 @@ namespace Android.Support.V7.Internal.Widget {
 		}
 
 		static IntPtr id_setLogo_I;
+		[Register ("setLogo", "(I)V", "GetSetLogo_IHandler")]
+		public virtual unsafe void SetLogo (int resId)
+		{
+			if (id_setLogo_I == IntPtr.Zero)
+				id_setLogo_I = JNIEnv.GetMethodID (class_ref, "setLogo", "(I)V");
+			try {
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLogo_I, new JValue (resId));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLogo", "(I)V"), new JValue (resId));
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Delegate for setMenuPrepared.
@@ -1142,6 +1463,20 @@ namespace Android.Support.V7.Internal.Widget {
 		}
 
 		static IntPtr id_setOverlayMode_Z;
+		[Register ("setOverlayMode", "(Z)V", "GetSetOverlayMode_ZHandler")]
+		public virtual unsafe void SetOverlayMode (bool overlayMode)
+		{
+			if (id_setOverlayMode_Z == IntPtr.Zero)
+				id_setOverlayMode_Z = JNIEnv.GetMethodID (class_ref, "setOverlayMode", "(Z)V");
+			try {
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setOverlayMode_Z, new JValue (overlayMode));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOverlayMode", "(Z)V"), new JValue (overlayMode));
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Delegate for setShowingForActionMode.
@@ -1164,6 +1499,20 @@ namespace Android.Support.V7.Internal.Widget {
 		}
 
 		static IntPtr id_setShowingForActionMode_Z;
+		[Register ("setShowingForActionMode", "(Z)V", "GetSetShowingForActionMode_ZHandler")]
+		public virtual unsafe void SetShowingForActionMode (bool showing)
+		{
+			if (id_setShowingForActionMode_Z == IntPtr.Zero)
+				id_setShowingForActionMode_Z = JNIEnv.GetMethodID (class_ref, "setShowingForActionMode", "(Z)V");
+			try {
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setShowingForActionMode_Z, new JValue (showing));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setShowingForActionMode", "(Z)V"), new JValue (showing));
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Delegate for setUiOptions.
@@ -1186,6 +1535,20 @@ namespace Android.Support.V7.Internal.Widget {
 		}
 
 		static IntPtr id_setUiOptions_I;
+		[Register ("setUiOptions", "(I)V", "GetSetUiOptions_IHandler")]
+		public virtual unsafe void SetUiOptions (int uiOptions)
+		{
+			if (id_setUiOptions_I == IntPtr.Zero)
+				id_setUiOptions_I = JNIEnv.GetMethodID (class_ref, "setUiOptions", "(I)V");
+			try {
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setUiOptions_I, new JValue (uiOptions));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setUiOptions", "(I)V"), new JValue (uiOptions));
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Delegate for setWindowCallback.
@@ -1211,6 +1574,20 @@ namespace Android.Support.V7.Internal.Widget {
 		}
 
 		static IntPtr id_setWindowCallback_Landroid_view_Window_Callback_;
+		[Register ("setWindowCallback", "(Landroid/view/Window$Callback;)V", "GetSetWindowCallback_Landroid_view_Window_Callback_Handler")]
+		public virtual unsafe void SetWindowCallback (global::Android.Views.Window.ICallback cb)
+		{
+			if (id_setWindowCallback_Landroid_view_Window_Callback_ == IntPtr.Zero)
+				id_setWindowCallback_Landroid_view_Window_Callback_ = JNIEnv.GetMethodID (class_ref, "setWindowCallback", "(Landroid/view/Window$Callback;)V");
+			try {
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setWindowCallback_Landroid_view_Window_Callback_, new JValue (cb));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setWindowCallback", "(Landroid/view/Window$Callback;)V"), new JValue (cb));
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Delegate for setWindowTitle, which takes a CharSequence.
@@ -1236,6 +1613,22 @@ namespace Android.Support.V7.Internal.Widget {
 		}
 
 		static IntPtr id_setWindowTitle_Ljava_lang_CharSequence_;
+		[Register ("setWindowTitle", "(Ljava/lang/CharSequence;)V", "GetSetWindowTitle_Ljava_lang_CharSequence_Handler")]
+		public virtual unsafe void SetWindowTitle (global::Java.Lang.ICharSequence title)
+		{
+			if (id_setWindowTitle_Ljava_lang_CharSequence_ == IntPtr.Zero)
+				id_setWindowTitle_Ljava_lang_CharSequence_ = JNIEnv.GetMethodID (class_ref, "setWindowTitle", "(Ljava/lang/CharSequence;)V");
+			IntPtr native_title = CharSequence.ToLocalJniHandle (title);
+			try {
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setWindowTitle_Ljava_lang_CharSequence_, new JValue (native_title));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setWindowTitle", "(Ljava/lang/CharSequence;)V"), new JValue (native_title));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_title);
+			}
+		}
 
 		/// <summary>
 		/// Convenience overload for plain strings that wraps the text as a Java string before
@@ -1665,6 +2058,110 @@ namespace Android.Support.V7.Internal.Widget {
 			static IntPtr id_ctor_Landroid_view_ViewGroup_LayoutParams_;
 			static IntPtr id_ctor_II;
 			static IntPtr id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_;
+
+			[Register (".ctor", "(Landroid/view/ViewGroup$MarginLayoutParams;)V", "")]
+			public unsafe LayoutParams (global::Android.Views.ViewGroup.MarginLayoutParams source)
+				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				try {
+					if (GetType () != typeof (LayoutParams)) {
+						SetHandle (
+								global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/view/ViewGroup$MarginLayoutParams;)V", new JValue (source)),
+								JniHandleOwnership.TransferLocalRef);
+						global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/view/ViewGroup$MarginLayoutParams;)V", new JValue (source));
+						return;
+					}
+
+					if (id_ctor_Landroid_view_ViewGroup_MarginLayoutParams_ == IntPtr.Zero)
+						id_ctor_Landroid_view_ViewGroup_MarginLayoutParams_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/view/ViewGroup$MarginLayoutParams;)V");
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_view_ViewGroup_MarginLayoutParams_, new JValue (source)),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_view_ViewGroup_MarginLayoutParams_, new JValue (source));
+				} finally {
+				}
+			}
+
+			[Register (".ctor", "(Landroid/view/ViewGroup$LayoutParams;)V", "")]
+			public unsafe LayoutParams (global::Android.Views.ViewGroup.LayoutParams source)
+				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				try {
+					if (GetType () != typeof (LayoutParams)) {
+						SetHandle (
+								global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/view/ViewGroup$LayoutParams;)V", new JValue (source)),
+								JniHandleOwnership.TransferLocalRef);
+						global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/view/ViewGroup$LayoutParams;)V", new JValue (source));
+						return;
+					}
+
+					if (id_ctor_Landroid_view_ViewGroup_LayoutParams_ == IntPtr.Zero)
+						id_ctor_Landroid_view_ViewGroup_LayoutParams_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/view/ViewGroup$LayoutParams;)V");
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_view_ViewGroup_LayoutParams_, new JValue (source)),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_view_ViewGroup_LayoutParams_, new JValue (source));
+				} finally {
+				}
+			}
+
+			[Register (".ctor", "(II)V", "")]
+			public unsafe LayoutParams (int width, int height)
+				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				try {
+					if (GetType () != typeof (LayoutParams)) {
+						SetHandle (
+								global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(II)V", new JValue (width), new JValue (height)),
+								JniHandleOwnership.TransferLocalRef);
+						global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(II)V", new JValue (width), new JValue (height));
+						return;
+					}
+
+					if (id_ctor_II == IntPtr.Zero)
+						id_ctor_II = JNIEnv.GetMethodID (class_ref, "<init>", "(II)V");
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_II, new JValue (width), new JValue (height)),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_II, new JValue (width), new JValue (height));
+				} finally {
+				}
+			}
+
+			[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;)V", "")]
+			public unsafe LayoutParams (global::Android.Content.Context c, global::Android.Util.IAttributeSet attrs)
+				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				try {
+					if (GetType () != typeof (LayoutParams)) {
+						SetHandle (
+								global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Landroid/util/AttributeSet;)V", new JValue (c), new JValue (attrs)),
+								JniHandleOwnership.TransferLocalRef);
+						global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Landroid/util/AttributeSet;)V", new JValue (c), new JValue (attrs));
+						return;
+					}
+
+					if (id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ == IntPtr.Zero)
+						id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;)V");
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, new JValue (c), new JValue (attrs)),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, new JValue (c), new JValue (attrs));
+				} finally {
+				}
+			}
 		} // class LayoutParams
 	} // class ActionBarOverlayLayout
 }

@@ -111,6 +111,19 @@ namespace Android.Support.V7.Internal.View.Menu
 		}
 
 		static IntPtr id_onClick_Landroid_content_DialogInterface_I;
+		[Register ("onClick", "(Landroid/content/DialogInterface;I)V", "GetOnClick_Landroid_content_DialogInterface_IHandler")]
+		public virtual void OnClick (global::Android.Content.IDialogInterface dialog, int which)
+		{
+			if (id_onClick_Landroid_content_DialogInterface_I == IntPtr.Zero)
+				id_onClick_Landroid_content_DialogInterface_I = JNIEnv.GetMethodID (class_ref, "onClick", "(Landroid/content/DialogInterface;I)V");
+			try {
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onClick_Landroid_content_DialogInterface_I, new JValue (dialog), new JValue (which));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onClick", "(Landroid/content/DialogInterface;I)V"), new JValue (dialog), new JValue (which));
+			} finally {
+			}
+		}
 
 		static Delegate cb_onCloseMenu_Landroid_support_v7_internal_view_menu_MenuBuilder_Z;
 		static Delegate GetOnCloseMenu_Landroid_support_v7_internal_view_menu_MenuBuilder_ZHandler ()
@@ -133,6 +146,19 @@ namespace Android.Support.V7.Internal.View.Menu
 		}
 
 		static IntPtr id_onCloseMenu_Landroid_support_v7_internal_view_menu_MenuBuilder_Z;
+		[Register ("onCloseMenu", "(Landroid/support/v7/internal/view/menu/MenuBuilder;Z)V", "GetOnCloseMenu_Landroid_support_v7_internal_view_menu_MenuBuilder_ZHandler")]
+		public virtual void OnCloseMenu (MenuBuilder menu, bool allMenusAreClosing)
+		{
+			if (id_onCloseMenu_Landroid_support_v7_internal_view_menu_MenuBuilder_Z == IntPtr.Zero)
+				id_onCloseMenu_Landroid_support_v7_internal_view_menu_MenuBuilder_Z = JNIEnv.GetMethodID (class_ref, "onCloseMenu", "(Landroid/support/v7/internal/view/menu/MenuBuilder;Z)V");
+			try {
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onCloseMenu_Landroid_support_v7_internal_view_menu_MenuBuilder_Z, new JValue (menu), new JValue (allMenusAreClosing));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCloseMenu", "(Landroid/support/v7/internal/view/menu/MenuBuilder;Z)V"), new JValue (menu), new JValue (allMenusAreClosing));
+			} finally {
+			}
+		}
 
 		static Delegate cb_onDismiss_Landroid_content_DialogInterface_;
 		static Delegate GetOnDismiss_Landroid_content_DialogInterface_Handler ()
@@ -151,6 +177,19 @@ namespace Android.Support.V7.Internal.View.Menu
 		}
 
 		static IntPtr id_onDismiss_Landroid_content_DialogInterface_;
+		[Register ("onDismiss", "(Landroid/content/DialogInterface;)V", "GetOnDismiss_Landroid_content_DialogInterface_Handler")]
+		public virtual void OnDismiss (global::Android.Content.IDialogInterface dialog)
+		{
+			if (id_onDismiss_Landroid_content_DialogInterface_ == IntPtr.Zero)
+				id_onDismiss_Landroid_content_DialogInterface_ = JNIEnv.GetMethodID (class_ref, "onDismiss", "(Landroid/content/DialogInterface;)V");
+			try {
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onDismiss_Landroid_content_DialogInterface_, new JValue (dialog));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onDismiss", "(Landroid/content/DialogInterface;)V"), new JValue (dialog));
+			} finally {
+			}
+		}
 
 		static Delegate cb_onKey_Landroid_content_DialogInterface_ILandroid_view_KeyEvent_;
 		static Delegate GetOnKey_Landroid_content_DialogInterface_ILandroid_view_KeyEvent_Handler ()
@@ -175,6 +214,19 @@ namespace Android.Support.V7.Internal.View.Menu
 		}
 
 		static IntPtr id_onKey_Landroid_content_DialogInterface_ILandroid_view_KeyEvent_;
+		[Register ("onKey", "(Landroid/content/DialogInterface;ILandroid/view/KeyEvent;)Z", "GetOnKey_Landroid_content_DialogInterface_ILandroid_view_KeyEvent_Handler")]
+		public virtual bool OnKey (global::Android.Content.IDialogInterface dialog, global::Android.Views.Keycode keyCode, global::Android.Views.KeyEvent e)
+		{
+			if (id_onKey_Landroid_content_DialogInterface_ILandroid_view_KeyEvent_ == IntPtr.Zero)
+				id_onKey_Landroid_content_DialogInterface_ILandroid_view_KeyEvent_ = JNIEnv.GetMethodID (class_ref, "onKey", "(Landroid/content/DialogInterface;ILandroid/view/KeyEvent;)Z");
+			try {
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_onKey_Landroid_content_DialogInterface_ILandroid_view_KeyEvent_, new JValue (dialog), new JValue ((int) keyCode), new JValue (e));
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onKey", "(Landroid/content/DialogInterface;ILandroid/view/KeyEvent;)Z"), new JValue (dialog), new JValue ((int) keyCode), new JValue (e));
+			} finally {
+			}
+		}
 
 		static Delegate cb_onOpenSubMenu_Landroid_support_v7_internal_view_menu_MenuBuilder_;
 		static Delegate GetOnOpenSubMenu_Landroid_support_v7_internal_view_menu_MenuBuilder_Handler ()
@@ -195,6 +247,19 @@ namespace Android.Support.V7.Internal.View.Menu
 		}
 
 		static IntPtr id_onOpenSubMenu_Landroid_support_v7_internal_view_menu_MenuBuilder_;
+		[Register ("onOpenSubMenu", "(Landroid/support/v7/internal/view/menu/MenuBuilder;)Z", "GetOnOpenSubMenu_Landroid_support_v7_internal_view_menu_MenuBuilder_Handler")]
+		public virtual bool OnOpenSubMenu (MenuBuilder subMenu)
+		{
+			if (id_onOpenSubMenu_Landroid_support_v7_internal_view_menu_MenuBuilder_ == IntPtr.Zero)
+				id_onOpenSubMenu_Landroid_support_v7_internal_view_menu_MenuBuilder_ = JNIEnv.GetMethodID (class_ref, "onOpenSubMenu", "(Landroid/support/v7/internal/view/menu/MenuBuilder;)Z");
+			try {
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_onOpenSubMenu_Landroid_support_v7_internal_view_menu_MenuBuilder_, new JValue (subMenu));
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onOpenSubMenu", "(Landroid/support/v7/internal/view/menu/MenuBuilder;)Z"), new JValue (subMenu));
+			} finally {
+			}
+		}
 
 		static Delegate cb_show_Landroid_os_IBinder_;
 		static Delegate GetShow_Landroid_os_IBinder_Handler ()
@@ -213,6 +278,19 @@ namespace Android.Support.V7.Internal.View.Menu
 		}
 
 		static IntPtr id_show_Landroid_os_IBinder_;
+		[Register ("show", "(Landroid/os/IBinder;)V", "GetShow_Landroid_os_IBinder_Handler")]
+		public virtual void Show (global::Android.OS.IBinder windowToken)
+		{
+			if (id_show_Landroid_os_IBinder_ == IntPtr.Zero)
+				id_show_Landroid_os_IBinder_ = JNIEnv.GetMethodID (class_ref, "show", "(Landroid/os/IBinder;)V");
+			try {
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_show_Landroid_os_IBinder_, new JValue (windowToken));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "show", "(Landroid/os/IBinder;)V"), new JValue (windowToken));
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Used when a managed wrapper is needed for an existing native object; transfer decides
@@ -220,6 +298,31 @@ namespace Android.Support.V7.Internal.View.Menu
 		/// </summary>
 		protected MenuDialogHelper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
+		}
+
+		[Register (".ctor", "(Landroid/support/v7/internal/view/menu/MenuBuilder;)V", "")]
+		public MenuDialogHelper (MenuBuilder menu) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				if (((object) this).GetType () != typeof (MenuDialogHelper)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (((object) this).GetType (), "(Landroid/support/v7/internal/view/menu/MenuBuilder;)V", new JValue (menu)),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/support/v7/internal/view/menu/MenuBuilder;)V", new JValue (menu));
+					return;
+				}
+
+				if (id_ctor_Landroid_support_v7_internal_view_menu_MenuBuilder_ == IntPtr.Zero)
+					id_ctor_Landroid_support_v7_internal_view_menu_MenuBuilder_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/support/v7/internal/view/menu/MenuBuilder;)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_support_v7_internal_view_menu_MenuBuilder_, new JValue (menu)),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_support_v7_internal_view_menu_MenuBuilder_, new JValue (menu));
+			} finally {
+			}
 		}
 
 	}
