@@ -74,7 +74,9 @@ namespace Android.Views {
 
 			public void SetMargins (int left, int top, int right, int bottom)
 			{
-				var id = JNIEnv.GetMethodID (JNIEnv.GetObjectClass (Handle), "setMargins", "(IIII)V");
+				var klass = JNIEnv.GetObjectClass (Handle);
+				var id = JNIEnv.GetMethodID (klass, "setMargins", "(IIII)V");
+				JNIEnv.DeleteLocalRef (klass);
 				JNIEnv.CallVoidMethod (Handle, id, new JValue (left), new JValue (top), new JValue (right), new JValue (bottom));
 			}
 		}

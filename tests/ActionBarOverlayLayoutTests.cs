@@ -121,6 +121,12 @@ public class ActionBarOverlayLayoutTests {
 		other.SetIcon (icon);
 		Assert.True (other.HasIcon);
 		Assert.Same (Host.Java<Device.Drawable> (icon), Host.Java<Layout> (other).Icon);
+
+		// Either overload replaces the one icon: clearing it through the other leaves none.
+		other.SetIcon (0);
+		Assert.False (other.HasIcon);
+		layout.SetIcon ((Drawable) null);
+		Assert.False (layout.HasIcon);
 	}
 
 	[Fact]

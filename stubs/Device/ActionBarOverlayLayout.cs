@@ -59,8 +59,8 @@ namespace Device {
 
 		public string getTitle () => Title;
 		public void setWindowTitle (string title) => Title = title;
-		public void setIcon (Drawable icon) => Icon = icon;
-		public void setIcon (int resId) => IconRes = resId;
+		public void setIcon (Drawable icon) { Icon = icon; IconRes = 0; }
+		public void setIcon (int resId) { IconRes = resId; Icon = null; }
 		public void setLogo (int resId) => LogoRes = resId;
 		public bool hasIcon () => Icon != null || IconRes != 0;
 		public bool hasLogo () => LogoRes != 0;
