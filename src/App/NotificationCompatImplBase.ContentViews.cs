@@ -58,9 +58,8 @@ namespace Android.Support.V7.Internal.App {
 			global::Java.Lang.String native_contentText = contentText == null ? null : new global::Java.Lang.String (contentText);
 			global::Java.Lang.String native_contentInfo = contentInfo == null ? null : new global::Java.Lang.String (contentInfo);
 			global::Java.Lang.String native_subText = subText == null ? null : new global::Java.Lang.String (subText);
-			// Each wrapper is passed as ICharSequence, the type the character-sequence overload
-			// takes.
-			OverrideBigContentView (nValue, context, (global::Java.Lang.ICharSequence) native_contentTitle, (global::Java.Lang.ICharSequence) native_contentText, (global::Java.Lang.ICharSequence) native_contentInfo, number, largeIcon, (global::Java.Lang.ICharSequence) native_subText, useChronometer, when, actions, showCancelButton, cancelButtonIntent);
+			// A Java string is an ICharSequence, so this call goes to the character-sequence overload.
+			OverrideBigContentView (nValue, context, native_contentTitle, native_contentText, native_contentInfo, number, largeIcon, native_subText, useChronometer, when, actions, showCancelButton, cancelButtonIntent);
 			// The wrappers are disposed only after the call returns, because the call still uses
 			// them. Each null check skips strings that were never wrapped.
 			if (native_contentTitle != null)
@@ -85,7 +84,7 @@ namespace Android.Support.V7.Internal.App {
 			global::Java.Lang.String native_contentText = contentText == null ? null : new global::Java.Lang.String (contentText);
 			global::Java.Lang.String native_contentInfo = contentInfo == null ? null : new global::Java.Lang.String (contentInfo);
 			global::Java.Lang.String native_subText = subText == null ? null : new global::Java.Lang.String (subText);
-			OverrideContentView (builder, context, (global::Java.Lang.ICharSequence) native_contentTitle, (global::Java.Lang.ICharSequence) native_contentText, (global::Java.Lang.ICharSequence) native_contentInfo, number, largeIcon, (global::Java.Lang.ICharSequence) native_subText, useChronometer, when, actions, actionsToShowInCompact, showCancelButton, cancelButtonIntent);
+			OverrideContentView (builder, context, native_contentTitle, native_contentText, native_contentInfo, number, largeIcon, native_subText, useChronometer, when, actions, actionsToShowInCompact, showCancelButton, cancelButtonIntent);
 			if (native_contentTitle != null)
 				native_contentTitle.Dispose ();
 			if (native_contentText != null)

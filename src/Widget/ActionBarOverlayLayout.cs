@@ -831,8 +831,7 @@ namespace Android.Support.V7.Internal.Widget {
 			// The target view is wrapped with DoNotTransfer, since its reference is owned by the
 			// Java caller just like native__this.
 			var target = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_target, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.OnNestedFling (target, velocityX, velocityY, consumed);
-			return __ret;
+			return __this.OnNestedFling (target, velocityX, velocityY, consumed);
 		}
 
 		static IntPtr id_onNestedFling_Landroid_view_View_FFZ;
@@ -870,8 +869,7 @@ namespace Android.Support.V7.Internal.Widget {
 		{
 			var __this = global::Java.Lang.Object.GetObject<ActionBarOverlayLayout> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var target = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_target, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.OnNestedPreFling (target, velocityX, velocityY);
-			return __ret;
+			return __this.OnNestedPreFling (target, velocityX, velocityY);
 		}
 
 		static IntPtr id_onNestedPreFling_Landroid_view_View_FF;
@@ -1044,8 +1042,7 @@ namespace Android.Support.V7.Internal.Widget {
 			var target = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_target, JniHandleOwnership.DoNotTransfer);
 			// The managed answer goes back to Java as is: true takes part in the scroll sequence
 			// and false declines it.
-			bool __ret = __this.OnStartNestedScroll (child, target, axes);
-			return __ret;
+			return __this.OnStartNestedScroll (child, target, axes);
 		}
 
 		static IntPtr id_onStartNestedScroll_Landroid_view_View_Landroid_view_View_I;
@@ -1639,9 +1636,8 @@ namespace Android.Support.V7.Internal.Widget {
 			// A null title stays null, so the ICharSequence overload receives null instead of an
 			// empty string.
 			global::Java.Lang.String js_title = title == null ? null : new Java.Lang.String (title);
-			// The cast selects the ICharSequence overload; without it, the call would resolve back
-			// to this string overload.
-			SetWindowTitle ((Java.Lang.ICharSequence) js_title);
+			// A Java string is an ICharSequence, so this call goes to that overload.
+			SetWindowTitle (js_title);
 			// Disposing right after the call releases the Java string's reference at once instead
 			// of waiting for the garbage collector; the null check covers the null title case.
 			if (js_title != null)

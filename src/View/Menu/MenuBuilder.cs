@@ -13,8 +13,7 @@ namespace Android.Support.V7.Internal.View.Menu
 
 		internal static IntPtr class_ref {
 			get {
-				IntPtr __ret = JNIEnv.FindClass ("android/support/v7/internal/view/menu/MenuBuilder", ref java_class_handle);
-				return __ret;
+				return JNIEnv.FindClass ("android/support/v7/internal/view/menu/MenuBuilder", ref java_class_handle);
 			}
 		}
 
@@ -38,9 +37,9 @@ namespace Android.Support.V7.Internal.View.Menu
 				return;
 
 			try {
-				if (((object) this).GetType () != typeof (MenuBuilder)) {
+				if (GetType () != typeof (MenuBuilder)) {
 					SetHandle (
-							global::Android.Runtime.JNIEnv.StartCreateInstance (((object) this).GetType (), "(Landroid/content/Context;)V", new JValue (context)),
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", new JValue (context)),
 							JniHandleOwnership.TransferLocalRef);
 					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", new JValue (context));
 					return;

@@ -28,8 +28,7 @@ namespace Android.Support.V7.Internal.View.Menu
 		/// </summary>
 		internal static IntPtr class_ref {
 			get {
-				IntPtr __ret = JNIEnv.FindClass ("android/support/v7/internal/view/menu/MenuDialogHelper", ref java_class_handle);
-				return __ret;
+				return JNIEnv.FindClass ("android/support/v7/internal/view/menu/MenuDialogHelper", ref java_class_handle);
 			}
 		}
 
@@ -84,7 +83,7 @@ namespace Android.Support.V7.Internal.View.Menu
 				// native implementation is called non-virtually, because a virtual call would
 				// dispatch back to the subclass override, and a subclass calling the base method
 				// would then loop. That path looks up its method ID again on every call.
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod  (Handle, id_dismiss);
 				else
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "dismiss", "()V"));
@@ -117,7 +116,7 @@ namespace Android.Support.V7.Internal.View.Menu
 			if (id_onClick_Landroid_content_DialogInterface_I == IntPtr.Zero)
 				id_onClick_Landroid_content_DialogInterface_I = JNIEnv.GetMethodID (class_ref, "onClick", "(Landroid/content/DialogInterface;I)V");
 			try {
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod  (Handle, id_onClick_Landroid_content_DialogInterface_I, new JValue (dialog), new JValue (which));
 				else
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onClick", "(Landroid/content/DialogInterface;I)V"), new JValue (dialog), new JValue (which));
@@ -152,7 +151,7 @@ namespace Android.Support.V7.Internal.View.Menu
 			if (id_onCloseMenu_Landroid_support_v7_internal_view_menu_MenuBuilder_Z == IntPtr.Zero)
 				id_onCloseMenu_Landroid_support_v7_internal_view_menu_MenuBuilder_Z = JNIEnv.GetMethodID (class_ref, "onCloseMenu", "(Landroid/support/v7/internal/view/menu/MenuBuilder;Z)V");
 			try {
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod  (Handle, id_onCloseMenu_Landroid_support_v7_internal_view_menu_MenuBuilder_Z, new JValue (menu), new JValue (allMenusAreClosing));
 				else
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCloseMenu", "(Landroid/support/v7/internal/view/menu/MenuBuilder;Z)V"), new JValue (menu), new JValue (allMenusAreClosing));
@@ -183,7 +182,7 @@ namespace Android.Support.V7.Internal.View.Menu
 			if (id_onDismiss_Landroid_content_DialogInterface_ == IntPtr.Zero)
 				id_onDismiss_Landroid_content_DialogInterface_ = JNIEnv.GetMethodID (class_ref, "onDismiss", "(Landroid/content/DialogInterface;)V");
 			try {
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod  (Handle, id_onDismiss_Landroid_content_DialogInterface_, new JValue (dialog));
 				else
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onDismiss", "(Landroid/content/DialogInterface;)V"), new JValue (dialog));
@@ -209,8 +208,7 @@ namespace Android.Support.V7.Internal.View.Menu
 			global::Android.Views.Keycode keyCode = (global::Android.Views.Keycode) native_keyCode;
 			global::Android.Views.KeyEvent evt = global::Java.Lang.Object.GetObject<global::Android.Views.KeyEvent> (native_evt, JniHandleOwnership.DoNotTransfer);
 			// The bool from OnKey goes back to the native caller as the callback's return value.
-			bool __ret = __this.OnKey (dialog, keyCode, evt);
-			return __ret;
+			return __this.OnKey (dialog, keyCode, evt);
 		}
 
 		static IntPtr id_onKey_Landroid_content_DialogInterface_ILandroid_view_KeyEvent_;
@@ -220,7 +218,7 @@ namespace Android.Support.V7.Internal.View.Menu
 			if (id_onKey_Landroid_content_DialogInterface_ILandroid_view_KeyEvent_ == IntPtr.Zero)
 				id_onKey_Landroid_content_DialogInterface_ILandroid_view_KeyEvent_ = JNIEnv.GetMethodID (class_ref, "onKey", "(Landroid/content/DialogInterface;ILandroid/view/KeyEvent;)Z");
 			try {
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					return JNIEnv.CallBooleanMethod  (Handle, id_onKey_Landroid_content_DialogInterface_ILandroid_view_KeyEvent_, new JValue (dialog), new JValue ((int) keyCode), new JValue (e));
 				else
 					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onKey", "(Landroid/content/DialogInterface;ILandroid/view/KeyEvent;)Z"), new JValue (dialog), new JValue ((int) keyCode), new JValue (e));
@@ -242,8 +240,7 @@ namespace Android.Support.V7.Internal.View.Menu
 			MenuDialogHelper __this = global::Java.Lang.Object.GetObject<MenuDialogHelper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			MenuBuilder subMenu = global::Java.Lang.Object.GetObject<MenuBuilder> (native_subMenu, JniHandleOwnership.DoNotTransfer);
 			// The result of OnOpenSubMenu is returned to the native side as it is.
-			bool __ret = __this.OnOpenSubMenu (subMenu);
-			return __ret;
+			return __this.OnOpenSubMenu (subMenu);
 		}
 
 		static IntPtr id_onOpenSubMenu_Landroid_support_v7_internal_view_menu_MenuBuilder_;
@@ -253,7 +250,7 @@ namespace Android.Support.V7.Internal.View.Menu
 			if (id_onOpenSubMenu_Landroid_support_v7_internal_view_menu_MenuBuilder_ == IntPtr.Zero)
 				id_onOpenSubMenu_Landroid_support_v7_internal_view_menu_MenuBuilder_ = JNIEnv.GetMethodID (class_ref, "onOpenSubMenu", "(Landroid/support/v7/internal/view/menu/MenuBuilder;)Z");
 			try {
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					return JNIEnv.CallBooleanMethod  (Handle, id_onOpenSubMenu_Landroid_support_v7_internal_view_menu_MenuBuilder_, new JValue (subMenu));
 				else
 					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onOpenSubMenu", "(Landroid/support/v7/internal/view/menu/MenuBuilder;)Z"), new JValue (subMenu));
@@ -284,7 +281,7 @@ namespace Android.Support.V7.Internal.View.Menu
 			if (id_show_Landroid_os_IBinder_ == IntPtr.Zero)
 				id_show_Landroid_os_IBinder_ = JNIEnv.GetMethodID (class_ref, "show", "(Landroid/os/IBinder;)V");
 			try {
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod  (Handle, id_show_Landroid_os_IBinder_, new JValue (windowToken));
 				else
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "show", "(Landroid/os/IBinder;)V"), new JValue (windowToken));
@@ -307,9 +304,9 @@ namespace Android.Support.V7.Internal.View.Menu
 				return;
 
 			try {
-				if (((object) this).GetType () != typeof (MenuDialogHelper)) {
+				if (GetType () != typeof (MenuDialogHelper)) {
 					SetHandle (
-							global::Android.Runtime.JNIEnv.StartCreateInstance (((object) this).GetType (), "(Landroid/support/v7/internal/view/menu/MenuBuilder;)V", new JValue (menu)),
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/support/v7/internal/view/menu/MenuBuilder;)V", new JValue (menu)),
 							JniHandleOwnership.TransferLocalRef);
 					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/support/v7/internal/view/menu/MenuBuilder;)V", new JValue (menu));
 					return;
