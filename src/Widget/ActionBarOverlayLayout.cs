@@ -1301,25 +1301,25 @@ namespace Android.Support.V7.Internal.Widget {
 		/// Wraps the Java Drawable and passes it to the managed SetIcon overload that takes a
 		/// Drawable.
 		/// </summary>
-		static void n_SetIcon_Landroid_graphics_drawable_Drawable_ (IntPtr jnienv, IntPtr native__this, IntPtr native_dValue)
+		static void n_SetIcon_Landroid_graphics_drawable_Drawable_ (IntPtr jnienv, IntPtr native__this, IntPtr native_icon)
 		{
 			var __this = global::Java.Lang.Object.GetObject<ActionBarOverlayLayout> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			var dValue = global::Java.Lang.Object.GetObject<global::Android.Graphics.Drawables.Drawable> (native_dValue, JniHandleOwnership.DoNotTransfer);
-			__this.SetIcon (dValue);
+			var icon = global::Java.Lang.Object.GetObject<global::Android.Graphics.Drawables.Drawable> (native_icon, JniHandleOwnership.DoNotTransfer);
+			__this.SetIcon (icon);
 		}
 
 		static IntPtr id_setIcon_Landroid_graphics_drawable_Drawable_;
 		[Register ("setIcon", "(Landroid/graphics/drawable/Drawable;)V", "GetSetIcon_Landroid_graphics_drawable_Drawable_Handler")]
-		public virtual unsafe void SetIcon (global::Android.Graphics.Drawables.Drawable dValue)
+		public virtual unsafe void SetIcon (global::Android.Graphics.Drawables.Drawable icon)
 		{
 			if (id_setIcon_Landroid_graphics_drawable_Drawable_ == IntPtr.Zero)
 				id_setIcon_Landroid_graphics_drawable_Drawable_ = JNIEnv.GetMethodID (class_ref, "setIcon", "(Landroid/graphics/drawable/Drawable;)V");
 			try {
 
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_setIcon_Landroid_graphics_drawable_Drawable_, new JValue (dValue));
+					JNIEnv.CallVoidMethod (Handle, id_setIcon_Landroid_graphics_drawable_Drawable_, new JValue (icon));
 				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setIcon", "(Landroid/graphics/drawable/Drawable;)V"), new JValue (dValue));
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setIcon", "(Landroid/graphics/drawable/Drawable;)V"), new JValue (icon));
 			} finally {
 			}
 		}
