@@ -160,13 +160,13 @@ public class ActionBarOverlayLayoutTests {
 		var callback = new Callback ();
 		var target = new TintImageView (context);
 		layout.SetActionBarVisibilityCallback (callback);
-		Assert.False (layout.OnStartNestedScroll (target, target, 2));
+		Assert.False (layout.OnStartNestedScroll (target, target, Layout.VerticalAxis));
 
 		layout.HideOnContentScrollEnabled = true;
 		Assert.False (layout.OnStartNestedScroll (target, target, 1));
-		Assert.True (layout.OnStartNestedScroll (target, target, 2));
-		layout.OnNestedScrollAccepted (target, target, 2);
-		Assert.Equal (2, layout.NestedScrollAxes);
+		Assert.True (layout.OnStartNestedScroll (target, target, Layout.VerticalAxis));
+		layout.OnNestedScrollAccepted (target, target, Layout.VerticalAxis);
+		Assert.Equal (Layout.VerticalAxis, layout.NestedScrollAxes);
 
 		var consumed = new int [2];
 		layout.OnNestedPreScroll (target, 0, 12, consumed);
@@ -192,7 +192,7 @@ public class ActionBarOverlayLayoutTests {
 		layout.SetActionBarVisibilityCallback (callback);
 		Assert.Same (callback, Java.Lang.Object.GetObject<ActionBarOverlayLayout.IActionBarVisibilityCallback> (callback.Handle, JniHandleOwnership.DoNotTransfer));
 
-		layout.OnWindowSystemUiVisibilityChanged (4);
+		layout.OnWindowSystemUiVisibilityChanged (Layout.FullscreenFlag);
 		layout.OnWindowSystemUiVisibilityChanged (0);
 		Assert.Equal (new [] { "HideForSystem", "ShowForSystem" }, callback.Calls);
 	}
@@ -202,7 +202,7 @@ public class ActionBarOverlayLayoutTests {
 	{
 		var callback = Java.Lang.Object.GetObject<ActionBarOverlayLayout.IActionBarVisibilityCallback> (Host.New ("stub/RecordingVisibilityCallback"), JniHandleOwnership.TransferLocalRef);
 		layout.SetActionBarVisibilityCallback (callback);
-		layout.OnWindowSystemUiVisibilityChanged (4);
+		layout.OnWindowSystemUiVisibilityChanged (Layout.FullscreenFlag);
 		callback.ShowForSystem ();
 		callback.EnableContentAnimations (true);
 		callback.OnWindowVisibilityChanged (8);
